@@ -1,0 +1,57 @@
+namespace CELL50Lib
+{
+    // One handler type for each event of _DCell2000Events, with the parameters of its method;
+    // a by-reference parameter carries the handler's answer back to the control.
+    public delegate void _DCell2000Events_DropCellSelectedEventHandler(int col, int row);
+    public delegate void _DCell2000Events_CheckCellChangedEventHandler(int col, int row);
+    public delegate void _DCell2000Events_AllowMoveEventHandler(int oldcol, int oldrow, int newcol, int newrow, ref int approve);
+    public delegate void _DCell2000Events_AllowSizeColEventHandler(int col, int row, ref int approve);
+    public delegate void _DCell2000Events_AllowInputFormulaEventHandler(int col, int row, ref int approve);
+    public delegate void _DCell2000Events_AllowEditCellEventHandler(int col, int row, ref int approve);
+    public delegate void _DCell2000Events_AllowDelCellEventHandler(int col, int row, ref int approve);
+    public delegate void _DCell2000Events_AllowChartGuideEventHandler(int col, int row, ref int approve);
+    public delegate void _DCell2000Events_LeftColChangeEventHandler(int oldcol, int newcol);
+    public delegate void _DCell2000Events_TopRowChangeEventHandler(int oldrow, int newrow);
+    public delegate void _DCell2000Events_MouseLClickEventHandler(int col, int row, int updn);
+    public delegate void _DCell2000Events_MouseRClickEventHandler(int col, int row, int updn);
+    public delegate void _DCell2000Events_MouseDClickEventHandler(int col, int row);
+    public delegate void _DCell2000Events_MouseMovingEventHandler(int nFlags, int col, int row, int x, int y);
+    public delegate void _DCell2000Events_EditFinishEventHandler(ref string text, ref int approve);
+    public delegate void _DCell2000Events_AllowSizeRowEventHandler(int col, int row, ref int approve);
+    public delegate void _DCell2000Events_SheetChangedEventHandler(int oldsheet, int newsheet);
+    public delegate void _DCell2000Events_InputFormulaEventHandler(int col, int row, ref int processed);
+    public delegate void _DCell2000Events_SpinCellScrolledEventHandler(int col, int row);
+    public delegate void _DCell2000Events_StartPrintDocEventHandler(int dc);
+    public delegate void _DCell2000Events_EndPrintDocEventHandler(int dc);
+    public delegate void _DCell2000Events_RadioCellChangedEventHandler(int col, int row);
+    public delegate void _DCell2000Events_SelChangedEventHandler(int oldcol, int oldrow, int newcol, int newrow);
+    public delegate void _DCell2000Events_PrintFromPreviewEventHandler(ref int processed);
+    public delegate void _DCell2000Events_MenuStartEventHandler(int col, int row, int Section);
+    public delegate void _DCell2000Events_MenuCommandEventHandler(int col, int row, int itemid);
+    public delegate void _DCell2000Events_QueryFuncGuideEventHandler(string name, ref int hasguide);
+    public delegate void _DCell2000Events_FuncGuideEventHandler(int parentwnd, string name);
+    public delegate void _DCell2000Events_CalcFuncEventHandler(string name, int rettype, int paranum);
+    public delegate void _DCell2000Events_ButtonCellClickedEventHandler(int col, int row, int sheetindex);
+    public delegate void _DCell2000Events_AllowMergeEventHandler(int c1, int r1, int c2, int r2, ref int approve);
+    public delegate void _DCell2000Events_AllowDropEventHandler(int col1, int row1, int col2, int row2, int dropcol, int droprow, ref int approve);
+    public delegate void _DCell2000Events_AllowEditSheetLabelEventHandler(int sheet, ref int approve);
+    public delegate void _DCell2000Events_ChangeCellEventHandler(int col, int row, string text);
+    public delegate void _DCell2000Events_CompageExpandedEventHandler(int type, int start, int end, int expand);
+    public delegate void _DCell2000Events_ChartItemActivedEventHandler(int col, int row, int sheet);
+    public delegate void _DCell2000Events_ChartSeriesActivedEventHandler(int col1, int row1, int col2, int row2, int sheet);
+    public delegate void _DCell2000Events_OnBeforePrintOnePageEventHandler(int PageNo, int TotalPages);
+    public delegate void _DCell2000Events_OnAfterPrintOnePageEventHandler();
+    public delegate void _DCell2000Events_CalcFuncExEventHandler(int col, int row, int sheet, string name, int rettype, int paramnum);
+    public delegate void _DCell2000Events_DroptreeItemSelectedEventHandler(int col, int row, int sheet, string szItemData, ref bool bAccepted);
+    public delegate void _DCell2000Events_FormulaEditEventHandler(int col, int row, string formula);
+    public delegate void _DCell2000Events_OnAddFloatImageEventHandler(int sheet, string name, int imgindex);
+    public delegate void _DCell2000Events_OnDelFloatImageEventHandler(int sheet, string name, int imgindex);
+    public delegate void _DCell2000Events_OnSelectFloatImageEventHandler(int sheet, string name, int imgindex);
+    public delegate void _DCell2000Events_InputCellFormulaEventHandler(int col, int row, int sheet, string formula);
+    public delegate void _DCell2000Events_ChartItemSelectedEventHandler(int sheet, int chartIndex, int series, int point);
+    public delegate void _DCell2000Events_OnCopyEventHandler(int col1, int row1, int col2, int row2, ref int approve);
+    public delegate void _DCell2000Events_OnCutEventHandler(int col1, int row1, int col2, int row2, ref int approve);
+    public delegate void _DCell2000Events_OnPasteEventHandler(int col, int row, ref int approve);
+    public delegate void _DCell2000Events_KeyDown2EventHandler(int col, int row, int sheet, int keycode, int shift, ref int approve);
+    public delegate void _DCell2000Events_KeyDownEventHandler(ref short keycode, short shift);
+}
